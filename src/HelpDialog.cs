@@ -1,0 +1,9 @@
+using Microsoft.VisualBasic;
+using System.Windows.Forms;
+
+namespace Efile1099
+{
+	partial class HelpDialog : Form
+	{
+	}
+}
