@@ -13,6 +13,32 @@ namespace Efile1099
 		}
 
 		/// <summary>
+		/// An offset whose sign was reversed keeps its value without the minus and turns its
+		/// direction over; PrintOptions then holds the value and the checked direction.
+		/// </summary>
+		private void NumericTextBox_TextReversal(object sender, EventArgs e)
+		{
+			AMS.TextBox.NumericTextBox box = (AMS.TextBox.NumericTextBox)sender;
+			box.Text = box.Text.TrimStart('-');
+			if (box == HorizontalOffsetBox)
+			{
+				bool left = LeftRadio.Checked;
+				LeftRadio.Checked = !left;
+				RightRadio.Checked = left;
+				PrintOptions.strHorizontalOffsetValue = box.Text;
+				PrintOptions.strHorizontalOffsetDirection = LeftRadio.Checked ? strHorizontalOffsetDirectionLeft : strHorizontalOffsetDirectionRight;
+			}
+			else
+			{
+				bool up = UpRadio.Checked;
+				UpRadio.Checked = !up;
+				DownRadio.Checked = up;
+				PrintOptions.strVerticalOffsetValue = box.Text;
+				PrintOptions.strVerticalOffsetDirection = UpRadio.Checked ? strVerticalOffsetDirectionUp : strVerticalOffsetDirectionDown;
+			}
+		}
+
+		/// <summary>
 		/// The twelve text slots carry no length or format rule here; IsCorrected is the only
 		/// non-text field and defaults to false.
 		/// </summary>

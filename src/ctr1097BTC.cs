@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -12,6 +13,30 @@ namespace Efile1099
 		public ctr1097BTC() : base()
 		{
 			InitializeComponent();
+		}
+
+		/// <summary>
+		/// An amount on this return is never negative, so a reversed sign is taken back.
+		/// </summary>
+		private void I1_TextReversal(object sender, EventArgs e)
+		{
+			TakeBackReversal(sender);
+		}
+
+		/// <summary>
+		/// Box 2 gets two decimals when it holds a number.
+		/// </summary>
+		private void I2_Validated(object sender, EventArgs e)
+		{
+			FormatAmount(sender);
+		}
+
+		/// <summary>
+		/// An edit marks the panel changed.
+		/// </summary>
+		private void I2x_TextChanged(object sender, EventArgs e)
+		{
+			IsDirty = true;
 		}
 	}
 }

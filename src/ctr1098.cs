@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Efile1099
@@ -10,6 +11,45 @@ namespace Efile1099
 		public ctr1098() : base()
 		{
 			InitializeComponent();
+		}
+
+		/// <summary>
+		/// An amount on this return is never negative, so a reversed sign is taken back.
+		/// </summary>
+		private void I1_TextReversal(object sender, EventArgs e)
+		{
+			TakeBackReversal(sender);
+		}
+
+		private void I3_TextReversal(object sender, EventArgs e)
+		{
+			TakeBackReversal(sender);
+		}
+
+		private void I2_TextReversal(object sender, EventArgs e)
+		{
+			TakeBackReversal(sender);
+		}
+
+		private void I4_TextReversal(object sender, EventArgs e)
+		{
+			TakeBackReversal(sender);
+		}
+
+		/// <summary>
+		/// Box 2 gets two decimals when it holds a number.
+		/// </summary>
+		private void I2_Validated(object sender, EventArgs e)
+		{
+			FormatAmount(sender);
+		}
+
+		/// <summary>
+		/// An edit marks the panel changed.
+		/// </summary>
+		private void AccountNo_TextChanged(object sender, EventArgs e)
+		{
+			IsDirty = true;
 		}
 	}
 }

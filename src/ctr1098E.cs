@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Efile1099
@@ -11,6 +12,27 @@ namespace Efile1099
 		public ctr1098E() : base()
 		{
 			InitializeComponent();
+		}
+
+		/// <summary>
+		/// An amount on this return is never negative, so a reversed sign is taken back.
+		/// </summary>
+		private void I1_TextReversal(object sender, EventArgs e)
+		{
+			TakeBackReversal(sender);
+		}
+
+		/// <summary>
+		/// An edit marks the panel changed.
+		/// </summary>
+		private void I2_CheckedChanged(object sender, EventArgs e)
+		{
+			IsDirty = true;
+		}
+
+		private void AccountNo_TextChanged(object sender, EventArgs e)
+		{
+			IsDirty = true;
 		}
 	}
 }
