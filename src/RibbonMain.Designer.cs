@@ -4,8 +4,37 @@ using System.Windows.Forms;
 
 namespace Efile1099
 {
-    public class RibbonMain : System.Windows.Forms.Form
+    public partial class RibbonMain : System.Windows.Forms.Form
     {
+        // NOTE: The following procedure is required by the Windows Form Designer
+        // It can be modified using the Windows Form Designer.
+        // Do not modify it using the code editor.
+        [System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            SupportLink = new System.Windows.Forms.LinkLabel();
+            SupportLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(SupportLink_LinkClicked);
+            SuspendLayout();
+            // 
+            // SupportLink
+            // 
+            SupportLink.Location = new System.Drawing.Point(16, 16);
+            SupportLink.Name = "SupportLink";
+            SupportLink.Size = new System.Drawing.Size(80, 16);
+            SupportLink.TabIndex = 0;
+            SupportLink.TabStop = true;
+            SupportLink.Text = "Support";
+            // 
+            // RibbonMain
+            // 
+            ClientSize = new System.Drawing.Size(800, 560);
+            Controls.Add(SupportLink);
+            Name = "RibbonMain";
+            StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            Text = "Efile1099";
+            ResumeLayout(false);
+        }
+
         public static string defaultform;
 
         public static bool license_flag;
