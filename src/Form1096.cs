@@ -13,13 +13,15 @@ namespace Efile1099
 		}
 
 		/// <summary>
-		/// An offset whose sign was reversed keeps its value without the minus and turns its
-		/// direction over; PrintOptions then holds the value and the checked direction.
+		/// An offset whose sign was reversed keeps its value without the minus, and its caret, and turns
+		/// its direction over; PrintOptions then holds the value and the checked direction.
 		/// </summary>
 		private void NumericTextBox_TextReversal(object sender, EventArgs e)
 		{
 			AMS.TextBox.NumericTextBox box = (AMS.TextBox.NumericTextBox)sender;
+			int tail = box.Text.Length - box.SelectionStart;
 			box.Text = box.Text.TrimStart('-');
+			box.SelectionStart = Math.Max(0, box.Text.Length - tail);
 			if (box == HorizontalOffsetBox)
 			{
 				bool left = LeftRadio.Checked;

@@ -7,7 +7,8 @@ namespace AMS.TextBox
 {
 	/// <summary>
 	/// A box for numbers: it takes digits, one decimal point and control keys, and drops other
-	/// characters. A typed minus reverses the sign of the number in the box, then raises TextReversal.
+	/// characters. A typed minus reverses the sign of the number in the box, the caret staying by the
+	/// same digit, then raises TextReversal.
 	/// </summary>
 	public class NumericTextBox : System.Windows.Forms.TextBox
 	{
@@ -20,7 +21,9 @@ namespace AMS.TextBox
 			if (key == '-')
 			{
 				e.Handled = true;
+				int tail = Text.Length - SelectionStart;
 				Text = Text.StartsWith("-") ? Text.Substring(1) : "-" + Text;
+				SelectionStart = Math.Max(0, Text.Length - tail);
 				if (TextReversal != null)
 				{
 					TextReversal(this, EventArgs.Empty);

@@ -10,8 +10,10 @@ namespace Efile1099.Tests
 			using (Form1096 form = new Form1096())
 			{
 				form.HorizontalOffsetBox.Text = "25";
+				form.HorizontalOffsetBox.SelectionStart = 2;
 				Raise.Typed(form.HorizontalOffsetBox, '-');
 				Assert.Equal("25", form.HorizontalOffsetBox.Text);
+				Assert.Equal(2, form.HorizontalOffsetBox.SelectionStart);
 				Assert.True(form.RightRadio.Checked);
 				Assert.False(form.LeftRadio.Checked);
 				Form1096.W1096PrintOptions options = form.PrintOptions;

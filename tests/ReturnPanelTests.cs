@@ -11,8 +11,10 @@ namespace Efile1099.Tests
 		static void MinusIsTakenBack(TextBox box, string amount)
 		{
 			box.Text = amount;
+			box.SelectionStart = 1;
 			Raise.Typed(box, '-');
 			Assert.Equal(amount, box.Text);
+			Assert.Equal(1, box.SelectionStart);
 		}
 
 		static void LeftAs(TextBox box, string typed, string shown)
@@ -39,6 +41,7 @@ namespace Efile1099.Tests
 			ctr1097BTC panel = new ctr1097BTC();
 			MinusIsTakenBack(panel.Box1, "40");
 			LeftAs(panel.Box2b, "CUSIP-9", "CUSIP-9");
+			LeftAs(panel.Box2b, "123456789", "123456789");
 			Assert.True(panel.IsDirty);
 		}
 
