@@ -24,7 +24,7 @@ namespace Efile1099
 		}
 
 		/// <summary>
-		/// Box 2 gets two decimals when it holds a number.
+		/// Box 2b holds an identifier, not an amount, so FormatAmount leaves it as typed.
 		/// </summary>
 		private void I2_Validated(object sender, EventArgs e)
 		{

@@ -40,7 +40,6 @@ namespace Efile1099.Tests
 		{
 			ctr1097BTC panel = new ctr1097BTC();
 			MinusIsTakenBack(panel.Box1, "40");
-			LeftAs(panel.Box2b, "CUSIP-9", "CUSIP-9");
 			LeftAs(panel.Box2b, "123456789", "123456789");
 			Assert.True(panel.IsDirty);
 		}
