@@ -237,10 +237,7 @@ namespace Efile1099
 			// 
 			// PrintDocument
 			// 
-			{
-				var withBlock = PrintDocument;
-				withBlock.DocumentName = "1096";
-			}
+			PrintDocument.DocumentName = "1096";
 			// 
 			// Form1096
 			// 
