@@ -26,15 +26,15 @@ namespace Efile1099
 		{
 			Box5d = new AMS.TextBox.NumericTextBox();
 			Box2a = new TextBox();
-			Box2a.TextChanged += new EventHandler(I2x_TextChanged);
+			Box2a.TextChanged += new EventHandler(Box2_TextChanged);
 			Caption01 = new Label();
 			Box5k = new AMS.TextBox.NumericTextBox();
 			Box5c = new AMS.TextBox.NumericTextBox();
 			Box6 = new TextBox();
 			Box3 = new TextBox();
 			Box2b = new TextBox();
-			Box2b.TextChanged += new EventHandler(I2x_TextChanged);
-			Box2b.Validated += new EventHandler(I2_Validated);
+			Box2b.TextChanged += new EventHandler(Box2_TextChanged);
+			Box2b.Validated += new EventHandler(Box2b_Validated);
 			Caption02 = new Label();
 			Box5b = new AMS.TextBox.NumericTextBox();
 			Box5f = new AMS.TextBox.NumericTextBox();
@@ -46,7 +46,7 @@ namespace Efile1099
 			Box5g = new AMS.TextBox.NumericTextBox();
 			Box5a = new AMS.TextBox.NumericTextBox();
 			Box1 = new AMS.TextBox.NumericTextBox();
-			Box1.TextReversal += new System.EventHandler(I1_TextReversal);
+			Box1.TextReversal += new System.EventHandler(Box1_TextReversal);
 			Caption03 = new Label();
 			Caption04 = new Label();
 			Caption05 = new Label();

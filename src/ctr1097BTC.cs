@@ -18,7 +18,7 @@ namespace Efile1099
 		/// <summary>
 		/// An amount on this return is never negative, so a reversed sign is taken back.
 		/// </summary>
-		private void I1_TextReversal(object sender, EventArgs e)
+		private void Box1_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
@@ -26,7 +26,7 @@ namespace Efile1099
 		/// <summary>
 		/// Box 2b holds an identifier, not an amount, so FormatAmount leaves it as typed.
 		/// </summary>
-		private void I2_Validated(object sender, EventArgs e)
+		private void Box2b_Validated(object sender, EventArgs e)
 		{
 			FormatAmount(sender);
 		}
@@ -34,7 +34,7 @@ namespace Efile1099
 		/// <summary>
 		/// An edit marks the panel changed.
 		/// </summary>
-		private void I2x_TextChanged(object sender, EventArgs e)
+		private void Box2_TextChanged(object sender, EventArgs e)
 		{
 			IsDirty = true;
 		}

@@ -27,14 +27,14 @@ namespace Efile1099
 		private void InitializeComponent()
 		{
 			this.Box1 = new AMS.TextBox.NumericTextBox();
-			this.Box1.TextReversal += new System.EventHandler(this.I1_TextReversal);
+			this.Box1.TextReversal += new System.EventHandler(this.Box1_TextReversal);
 			this.Box3 = new AMS.TextBox.NumericTextBox();
-			this.Box3.TextReversal += new System.EventHandler(this.I3_TextReversal);
+			this.Box3.TextReversal += new System.EventHandler(this.Box3_TextReversal);
 			this.Box2 = new AMS.TextBox.NumericTextBox();
-			this.Box2.TextReversal += new System.EventHandler(this.I2_TextReversal);
-			this.Box2.Validated += new System.EventHandler(this.I2_Validated);
+			this.Box2.TextReversal += new System.EventHandler(this.Box2_TextReversal);
+			this.Box2.Validated += new System.EventHandler(this.Box2_Validated);
 			this.Box4 = new AMS.TextBox.NumericTextBox();
-			this.Box4.TextReversal += new System.EventHandler(this.I4_TextReversal);
+			this.Box4.TextReversal += new System.EventHandler(this.Box4_TextReversal);
 			this.AccountNo = new TextBox();
 			this.AccountNo.TextChanged += new System.EventHandler(this.AccountNo_TextChanged);
 			this.Caption01 = new Label();

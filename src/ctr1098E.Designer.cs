@@ -21,9 +21,9 @@ namespace Efile1099
 		private void InitializeComponent()
 		{
 			this.Box1 = new AMS.TextBox.NumericTextBox();
-			this.Box1.TextReversal += new System.EventHandler(this.I1_TextReversal);
+			this.Box1.TextReversal += new System.EventHandler(this.Box1_TextReversal);
 			this.Check2 = new CheckBox();
-			this.Check2.CheckedChanged += new System.EventHandler(this.I2_CheckedChanged);
+			this.Check2.CheckedChanged += new System.EventHandler(this.Check2_CheckedChanged);
 			this.AccountNo = new TextBox();
 			this.AccountNo.TextChanged += new System.EventHandler(this.AccountNo_TextChanged);
 			this.Caption01 = new Label();

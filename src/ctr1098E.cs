@@ -17,7 +17,7 @@ namespace Efile1099
 		/// <summary>
 		/// An amount on this return is never negative, so a reversed sign is taken back.
 		/// </summary>
-		private void I1_TextReversal(object sender, EventArgs e)
+		private void Box1_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
@@ -25,7 +25,7 @@ namespace Efile1099
 		/// <summary>
 		/// An edit marks the panel changed.
 		/// </summary>
-		private void I2_CheckedChanged(object sender, EventArgs e)
+		private void Check2_CheckedChanged(object sender, EventArgs e)
 		{
 			IsDirty = true;
 		}

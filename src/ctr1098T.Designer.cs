@@ -21,17 +21,17 @@ namespace Efile1099
 		private void InitializeComponent()
 		{
 			this.Box1 = new AMS.TextBox.NumericTextBox();
-			this.Box1.TextReversal += new System.EventHandler(this.I1_TextReversal);
+			this.Box1.TextReversal += new System.EventHandler(this.Box1_TextReversal);
 			this.Box5 = new AMS.TextBox.NumericTextBox();
-			this.Box5.TextReversal += new System.EventHandler(this.I5_TextReversal);
+			this.Box5.TextReversal += new System.EventHandler(this.Box5_TextReversal);
 			this.Box6 = new AMS.TextBox.NumericTextBox();
-			this.Box6.TextReversal += new System.EventHandler(this.I6_TextReversal);
+			this.Box6.TextReversal += new System.EventHandler(this.Box6_TextReversal);
 			this.Box2 = new AMS.TextBox.NumericTextBox();
-			this.Box2.Validated += new System.EventHandler(this.I2_Validated);
+			this.Box2.Validated += new System.EventHandler(this.Box2_Validated);
 			this.Box4 = new AMS.TextBox.NumericTextBox();
-			this.Box4.TextReversal += new System.EventHandler(this.I4_TextReversal);
+			this.Box4.TextReversal += new System.EventHandler(this.Box4_TextReversal);
 			this.Box10 = new AMS.TextBox.NumericTextBox();
-			this.Box10.TextReversal += new System.EventHandler(this.I10_TextReversal);
+			this.Box10.TextReversal += new System.EventHandler(this.Box10_TextReversal);
 			this.AccountNo = new TextBox();
 			this.AccountNo.TextChanged += new System.EventHandler(this.AccountNo_TextChanged);
 			this.Caption01 = new Label();

@@ -16,27 +16,27 @@ namespace Efile1099
 		/// <summary>
 		/// An amount on this return is never negative, so a reversed sign is taken back.
 		/// </summary>
-		private void I1_TextReversal(object sender, EventArgs e)
+		private void Box1_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
 
-		private void I5_TextReversal(object sender, EventArgs e)
+		private void Box5_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
 
-		private void I6_TextReversal(object sender, EventArgs e)
+		private void Box6_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
 
-		private void I4_TextReversal(object sender, EventArgs e)
+		private void Box4_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
 
-		private void I10_TextReversal(object sender, EventArgs e)
+		private void Box10_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
@@ -44,7 +44,7 @@ namespace Efile1099
 		/// <summary>
 		/// Box 2 gets two decimals when it holds a number.
 		/// </summary>
-		private void I2_Validated(object sender, EventArgs e)
+		private void Box2_Validated(object sender, EventArgs e)
 		{
 			FormatAmount(sender);
 		}

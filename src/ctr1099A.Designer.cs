@@ -21,17 +21,17 @@ namespace Efile1099
 		private void InitializeComponent()
 		{
 			this.Box12 = new AMS.TextBox.NumericTextBox();
-			this.Box12.TextReversal += new System.EventHandler(this.I12_TextReversal);
+			this.Box12.TextReversal += new System.EventHandler(this.Box12_TextReversal);
 			this.Box13 = new AMS.TextBox.NumericTextBox();
-			this.Box13.TextReversal += new System.EventHandler(this.I13_TextReversal);
+			this.Box13.TextReversal += new System.EventHandler(this.Box13_TextReversal);
 			this.Box11 = new AMS.TextBox.NumericTextBox();
-			this.Box11.TextReversal += new System.EventHandler(this.I11_TextReversal);
+			this.Box11.TextReversal += new System.EventHandler(this.Box11_TextReversal);
 			this.Box2 = new AMS.TextBox.NumericTextBox();
-			this.Box2.TextReversal += new System.EventHandler(this.I2_TextReversal);
-			this.Box2.Validated += new System.EventHandler(this.I2_Validated);
+			this.Box2.TextReversal += new System.EventHandler(this.Box2_TextReversal);
+			this.Box2.Validated += new System.EventHandler(this.Box2_Validated);
 			this.Box6 = new TextBox();
 			this.Box4 = new AMS.TextBox.NumericTextBox();
-			this.Box4.TextReversal += new System.EventHandler(this.I4_TextReversal);
+			this.Box4.TextReversal += new System.EventHandler(this.Box4_TextReversal);
 			this.Check5 = new CheckBox();
 			this.AccountNo = new TextBox();
 			this.AccountNo.TextChanged += new System.EventHandler(this.AccountNo_TextChanged);

@@ -16,27 +16,27 @@ namespace Efile1099
 		/// <summary>
 		/// An amount on this return is never negative, so a reversed sign is taken back.
 		/// </summary>
-		private void I12_TextReversal(object sender, EventArgs e)
+		private void Box12_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
 
-		private void I13_TextReversal(object sender, EventArgs e)
+		private void Box13_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
 
-		private void I11_TextReversal(object sender, EventArgs e)
+		private void Box11_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
 
-		private void I2_TextReversal(object sender, EventArgs e)
+		private void Box2_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
 
-		private void I4_TextReversal(object sender, EventArgs e)
+		private void Box4_TextReversal(object sender, EventArgs e)
 		{
 			TakeBackReversal(sender);
 		}
@@ -44,7 +44,7 @@ namespace Efile1099
 		/// <summary>
 		/// Box 2 gets two decimals when it holds a number.
 		/// </summary>
-		private void I2_Validated(object sender, EventArgs e)
+		private void Box2_Validated(object sender, EventArgs e)
 		{
 			FormatAmount(sender);
 		}
