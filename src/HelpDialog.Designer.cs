@@ -29,19 +29,19 @@ namespace Efile1099
 			OkButton = new Button();
 			OkButton.Click += new EventHandler(cmdOk_Click);
 			TitleLabel = new Label();
-			VersionLabel = new Label();
-			WebsiteLink = new LinkLabel();
-			WebsiteLink.LinkClicked += new LinkLabelLinkClickedEventHandler(linkLabel1_LinkClicked);
 			CopyrightLabel = new Label();
-			DetailsBox = new TextBox();
-			DetailsBox.TextChanged += new EventHandler(txtURL_TextChanged);
+			EmailLink = new LinkLabel();
+			EmailLink.LinkClicked += new LinkLabelLinkClickedEventHandler(EmailLink_LinkClicked);
+			ToLabel = new Label();
+			UrlBox = new TextBox();
+			UrlBox.TextChanged += new EventHandler(txtURL_TextChanged);
 			InfoProvider = new ProductLicense();
-			CaptionOne = new Label();
-			CaptionTwo = new Label();
-			CaptionThree = new Label();
-			CaptionFour = new Label();
-			CloseButton2 = new Button();
-			CloseButton2.Click += new EventHandler(cmdOpenEMailCoverSheet_Click);
+			SubjectLabel = new Label();
+			BodyLabel = new Label();
+			BodyText = new Label();
+			SubjectText = new Label();
+			OpenEmailButton = new Button();
+			OpenEmailButton.Click += new EventHandler(cmdOpenEMailCoverSheet_Click);
 			NoteLabel = new Label();
 			FooterLabel = new Label();
 			InfoProvider.SuspendLayout();
@@ -62,53 +62,53 @@ namespace Efile1099
 			TitleLabel.Size = new System.Drawing.Size(256, 16);
 			TitleLabel.TabIndex = 4;
 			// 
-			// VersionLabel
+			// CopyrightLabel
 			// 
-			VersionLabel.Location = new System.Drawing.Point(8, 88);
-			VersionLabel.Name = "VersionLabel";
-			VersionLabel.Size = new System.Drawing.Size(400, 48);
-			VersionLabel.TabIndex = 4;
-			VersionLabel.Text = "Copyright (C) Jordan Sample 1993-2015, All Rights Reserved.\r\nThis software is provided \"As Is.\"\r\nThe software was written to run " +
+			CopyrightLabel.Location = new System.Drawing.Point(8, 88);
+			CopyrightLabel.Name = "CopyrightLabel";
+			CopyrightLabel.Size = new System.Drawing.Size(400, 48);
+			CopyrightLabel.TabIndex = 4;
+			CopyrightLabel.Text = "Copyright (C) Jordan Sample 1993-2015, All Rights Reserved.\r\nThis software is provided \"As Is.\"\r\nThe software was written to run " +
 	"with all versions of Windows\r\nas well as all IRS valid XML filing specification f" +
 	"iles.";
 			// 
-			// WebsiteLink
+			// EmailLink
 			// 
-			WebsiteLink.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, 0);
-			WebsiteLink.LinkBehavior = LinkBehavior.HoverUnderline;
-			WebsiteLink.Location = new System.Drawing.Point(56, 144);
-			WebsiteLink.Name = "WebsiteLink";
-			WebsiteLink.Size = new System.Drawing.Size(240, 16);
-			WebsiteLink.TabIndex = 0;
-			WebsiteLink.TabStop = true;
-			WebsiteLink.Text = "contact@mail.example";
-			WebsiteLink.Click += new EventHandler(linkLabel1_Clicked);
+			EmailLink.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, 0);
+			EmailLink.LinkBehavior = LinkBehavior.HoverUnderline;
+			EmailLink.Location = new System.Drawing.Point(56, 144);
+			EmailLink.Name = "EmailLink";
+			EmailLink.Size = new System.Drawing.Size(240, 16);
+			EmailLink.TabIndex = 0;
+			EmailLink.TabStop = true;
+			EmailLink.Text = "contact@mail.example";
+			EmailLink.Click += new EventHandler(EmailLink_Clicked);
 			// 
-			// CopyrightLabel
+			// ToLabel
 			// 
-			CopyrightLabel.Location = new System.Drawing.Point(8, 144);
-			CopyrightLabel.Name = "CopyrightLabel";
-			CopyrightLabel.Size = new System.Drawing.Size(40, 16);
-			CopyrightLabel.TabIndex = 4;
-			CopyrightLabel.Text = "To:";
+			ToLabel.Location = new System.Drawing.Point(8, 144);
+			ToLabel.Name = "ToLabel";
+			ToLabel.Size = new System.Drawing.Size(40, 16);
+			ToLabel.TabIndex = 4;
+			ToLabel.Text = "To:";
 			// 
-			// DetailsBox
+			// UrlBox
 			// 
-			DetailsBox.Location = new System.Drawing.Point(296, 144);
-			DetailsBox.Name = "DetailsBox";
-			DetailsBox.Size = new System.Drawing.Size(368, 20);
-			DetailsBox.TabIndex = 0;
-			DetailsBox.Text = "http://register.com";
-			DetailsBox.TextAlign = HorizontalAlignment.Center;
-			DetailsBox.Visible = false;
+			UrlBox.Location = new System.Drawing.Point(296, 144);
+			UrlBox.Name = "UrlBox";
+			UrlBox.Size = new System.Drawing.Size(368, 20);
+			UrlBox.TabIndex = 0;
+			UrlBox.Text = "http://register.com";
+			UrlBox.TextAlign = HorizontalAlignment.Center;
+			UrlBox.Visible = false;
 			// 
 			// InfoProvider
 			// 
-			InfoProvider.Controls.Add(CaptionOne);
-			InfoProvider.Controls.Add(CaptionTwo);
-			InfoProvider.Controls.Add(CaptionThree);
-			InfoProvider.Controls.Add(CaptionFour);
-			InfoProvider.Controls.Add(CloseButton2);
+			InfoProvider.Controls.Add(SubjectLabel);
+			InfoProvider.Controls.Add(BodyLabel);
+			InfoProvider.Controls.Add(BodyText);
+			InfoProvider.Controls.Add(SubjectText);
+			InfoProvider.Controls.Add(OpenEmailButton);
 			InfoProvider.Controls.Add(NoteLabel);
 			InfoProvider.Controls.Add(FooterLabel);
 			InfoProvider.Location = new System.Drawing.Point(8, 184);
@@ -116,45 +116,45 @@ namespace Efile1099
 			InfoProvider.Size = new System.Drawing.Size(400, 40);
 			InfoProvider.TabIndex = 0;
 			// 
-			// CaptionOne
+			// SubjectLabel
 			// 
-			CaptionOne.Location = new System.Drawing.Point(8, 16);
-			CaptionOne.Name = "CaptionOne";
-			CaptionOne.Size = new System.Drawing.Size(48, 16);
-			CaptionOne.TabIndex = 4;
-			CaptionOne.Text = "Subject:";
+			SubjectLabel.Location = new System.Drawing.Point(8, 16);
+			SubjectLabel.Name = "SubjectLabel";
+			SubjectLabel.Size = new System.Drawing.Size(48, 16);
+			SubjectLabel.TabIndex = 4;
+			SubjectLabel.Text = "Subject:";
 			// 
-			// CaptionTwo
+			// BodyLabel
 			// 
-			CaptionTwo.Location = new System.Drawing.Point(8, 64);
-			CaptionTwo.Name = "CaptionTwo";
-			CaptionTwo.Size = new System.Drawing.Size(48, 16);
-			CaptionTwo.TabIndex = 4;
-			CaptionTwo.Text = "Body:";
+			BodyLabel.Location = new System.Drawing.Point(8, 64);
+			BodyLabel.Name = "BodyLabel";
+			BodyLabel.Size = new System.Drawing.Size(48, 16);
+			BodyLabel.TabIndex = 4;
+			BodyLabel.Text = "Body:";
 			// 
-			// CaptionThree
+			// BodyText
 			// 
-			CaptionThree.Location = new System.Drawing.Point(56, 64);
-			CaptionThree.Name = "CaptionThree";
-			CaptionThree.Size = new System.Drawing.Size(304, 16);
-			CaptionThree.TabIndex = 4;
-			CaptionThree.Text = "PLEASE PROVIDE CONTACT DATA AND DESCRIBE YOUR ISSUES BELOW.";
+			BodyText.Location = new System.Drawing.Point(56, 64);
+			BodyText.Name = "BodyText";
+			BodyText.Size = new System.Drawing.Size(304, 16);
+			BodyText.TabIndex = 4;
+			BodyText.Text = "PLEASE PROVIDE CONTACT DATA AND DESCRIBE YOUR ISSUES BELOW.";
 			// 
-			// CaptionFour
+			// SubjectText
 			// 
-			CaptionFour.Location = new System.Drawing.Point(56, 16);
-			CaptionFour.Name = "CaptionFour";
-			CaptionFour.Size = new System.Drawing.Size(304, 16);
-			CaptionFour.TabIndex = 4;
-			CaptionFour.Text = "CORRECT EZ1099 V3.0.2.0";
+			SubjectText.Location = new System.Drawing.Point(56, 16);
+			SubjectText.Name = "SubjectText";
+			SubjectText.Size = new System.Drawing.Size(304, 16);
+			SubjectText.TabIndex = 4;
+			SubjectText.Text = "CORRECT EZ1099 V3.0.2.0";
 			// 
-			// CloseButton2
+			// OpenEmailButton
 			// 
-			CloseButton2.Location = new System.Drawing.Point(312, 8);
-			CloseButton2.Name = "CloseButton2";
-			CloseButton2.Size = new System.Drawing.Size(72, 24);
-			CloseButton2.TabIndex = 1;
-			CloseButton2.Text = "Open E-Mail";
+			OpenEmailButton.Location = new System.Drawing.Point(312, 8);
+			OpenEmailButton.Name = "OpenEmailButton";
+			OpenEmailButton.Size = new System.Drawing.Size(72, 24);
+			OpenEmailButton.TabIndex = 1;
+			OpenEmailButton.Text = "Open E-Mail";
 			// 
 			// NoteLabel
 			// 
@@ -177,16 +177,16 @@ namespace Efile1099
 			ClientSize = new System.Drawing.Size(418, 272);
 			Controls.Add(FooterLabel);
 			Controls.Add(NoteLabel);
-			Controls.Add(CloseButton2);
-			Controls.Add(CaptionFour);
-			Controls.Add(CaptionThree);
-			Controls.Add(CaptionTwo);
-			Controls.Add(CaptionOne);
+			Controls.Add(OpenEmailButton);
+			Controls.Add(SubjectText);
+			Controls.Add(BodyText);
+			Controls.Add(BodyLabel);
+			Controls.Add(SubjectLabel);
 			Controls.Add(InfoProvider);
-			Controls.Add(DetailsBox);
+			Controls.Add(UrlBox);
+			Controls.Add(ToLabel);
+			Controls.Add(EmailLink);
 			Controls.Add(CopyrightLabel);
-			Controls.Add(WebsiteLink);
-			Controls.Add(VersionLabel);
 			Controls.Add(TitleLabel);
 			Controls.Add(OkButton);
 			Cursor = Cursors.Default;
@@ -203,17 +203,17 @@ namespace Efile1099
 
 		internal Button OkButton;
 		internal Label TitleLabel;
-		internal Label VersionLabel;
-		internal LinkLabel WebsiteLink;
 		internal Label CopyrightLabel;
-		internal TextBox DetailsBox;
+		internal LinkLabel EmailLink;
+		internal Label ToLabel;
+		internal TextBox UrlBox;
 		internal ProductLicense InfoProvider;
 		internal System.ComponentModel.Container ComponentHost;
-		internal Label CaptionOne;
-		internal Label CaptionTwo;
-		internal Label CaptionThree;
-		internal Label CaptionFour;
-		internal Button CloseButton2;
+		internal Label SubjectLabel;
+		internal Label BodyLabel;
+		internal Label BodyText;
+		internal Label SubjectText;
+		internal Button OpenEmailButton;
 		internal Label NoteLabel;
 		internal Label FooterLabel;
 		internal System.Type FormType;

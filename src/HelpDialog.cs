@@ -20,29 +20,29 @@ namespace Efile1099
 		}
 
 		/// <summary>
-		/// Opens a new e-mail to the address that WebsiteLink shows.
+		/// Opens a new e-mail to the address that EmailLink shows.
 		/// </summary>
-		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void EmailLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			OpenMail("mailto:" + WebsiteLink.Text);
+			OpenMail("mailto:" + EmailLink.Text);
 		}
 
-		private void linkLabel1_Clicked(object sender, EventArgs e)
+		private void EmailLink_Clicked(object sender, EventArgs e)
 		{
-			WebsiteLink.LinkVisited = true;
+			EmailLink.LinkVisited = true;
 		}
 
 		/// <summary>
-		/// Opens a new e-mail with CaptionFour's text as subject and CaptionThree's as body.
+		/// Opens a new e-mail with the text of SubjectText as subject and of BodyText as body.
 		/// </summary>
 		private void cmdOpenEMailCoverSheet_Click(object sender, EventArgs e)
 		{
-			OpenMail("mailto:" + WebsiteLink.Text + "?subject=" + Uri.EscapeDataString(CaptionFour.Text) + "&body=" + Uri.EscapeDataString(CaptionThree.Text));
+			OpenMail("mailto:" + EmailLink.Text + "?subject=" + Uri.EscapeDataString(SubjectText.Text) + "&body=" + Uri.EscapeDataString(BodyText.Text));
 		}
 
 		private void txtURL_TextChanged(object sender, EventArgs e)
 		{
-			NoteLabel.Text = DetailsBox.Text;
+			NoteLabel.Text = UrlBox.Text;
 		}
 
 		/// <summary>

@@ -10,8 +10,8 @@ namespace Efile1099.Tests
 		{
 			HelpDialog dialog = new HelpDialog();
 			Assert.True(dialog.Controls.Contains(dialog.OkButton));
-			Assert.Equal("contact@mail.example", dialog.WebsiteLink.Text);
-			Assert.Equal("Open E-Mail", dialog.CloseButton2.Text);
+			Assert.Equal("contact@mail.example", dialog.EmailLink.Text);
+			Assert.Equal("Open E-Mail", dialog.OpenEmailButton.Text);
 			dialog.Show();
 			dialog.OkButton.PerformClick();
 			Assert.True(dialog.IsDisposed);
@@ -22,18 +22,18 @@ namespace Efile1099.Tests
 		{
 			using (HelpDialog dialog = new HelpDialog())
 			{
-				Raise.Event(dialog.WebsiteLink, "OnClick", EventArgs.Empty);
-				Assert.True(dialog.WebsiteLink.LinkVisited);
+				Raise.Event(dialog.EmailLink, "OnClick", EventArgs.Empty);
+				Assert.True(dialog.EmailLink.LinkVisited);
 			}
 		}
 
 		[Fact]
-		public void NoteLabelShowsTheAddressOfDetailsBox()
+		public void NoteLabelShowsTheAddressOfUrlBox()
 		{
 			using (HelpDialog dialog = new HelpDialog())
 			{
 				Assert.Equal("http://register.com", dialog.NoteLabel.Text);
-				dialog.DetailsBox.Text = "http://example.org";
+				dialog.UrlBox.Text = "http://example.org";
 				Assert.Equal("http://example.org", dialog.NoteLabel.Text);
 			}
 		}
